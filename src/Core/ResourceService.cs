@@ -1,3 +1,4 @@
+using Microsoft.Extensions.Configuration;
 using SkiaSharp;
 using System.Collections.Concurrent;
 using System.Net.Http;
@@ -14,9 +15,10 @@ namespace QuaveTro.Frontend.Components.Core
         private readonly HttpClient httpClient;
         private readonly string baseUrl = "https://assets-storage.example/assets";
 
-        public ResourceService(HttpClient httpClient)
+        public ResourceService(HttpClient httpClient, IConfiguration configuration)
         {
             this.httpClient = httpClient;
+            baseUrl = configuration["assetsUrl"] ?? baseUrl;
         }
 
         public Task<SKImage> GetResourceAsync(string assetName)

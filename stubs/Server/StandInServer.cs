@@ -1,0 +1,35 @@
+// Stand-in server for the asset storage (see Program.cs): builds the web application, so that the
+// tests can start it on a loopback port of their own.
+using SkiaSharp;
+
+namespace QuaveTro.StandIn.Server;
+
+public static class StandInServer
+{
+    public static WebApplication Create(string[] args)
+    {
+        var builder = WebApplication.CreateBuilder(args);
+        var app = builder.Build();
+
+        var placeholder = CreatePlaceholder();
+        app.MapGet("/assets/{**assetName}", (string assetName) =>
+            assetName.EndsWith(".png", StringComparison.OrdinalIgnoreCase)
+                ? Results.Bytes(placeholder, "image/png")
+                : Results.NotFound());
+
+        return app;
+    }
+
+    /// <summary>
+    /// One plain flat colour, 1024x1024, so every layer's ResourceSection lies inside it; the colour
+    /// is half transparent, so overlapping parts show as darker rectangles.
+    /// </summary>
+    private static byte[] CreatePlaceholder()
+    {
+        using var bitmap = new SKBitmap(1024, 1024);
+        bitmap.Erase(new SKColor(0x3A, 0x6E, 0xA5, 0x60));
+        using var image = SKImage.FromBitmap(bitmap);
+        using var data = image.Encode(SKEncodedImageFormat.Png, 100);
+        return data.ToArray();
+    }
+}

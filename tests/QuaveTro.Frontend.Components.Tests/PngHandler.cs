@@ -1,0 +1,32 @@
+using SkiaSharp;
+using System.Net;
+
+namespace QuaveTro.Frontend.Components.Tests;
+
+/// <summary>
+/// Answers every request with one PNG made with SkiaSharp, counting the requests; while Gate is
+/// unfinished, the answers wait for it.
+/// </summary>
+public class PngHandler : HttpMessageHandler
+{
+    private static readonly byte[] Png = CreatePng();
+
+    public int Requests;
+
+    public Task Gate { get; set; } = Task.CompletedTask;
+
+    protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+    {
+        Interlocked.Increment(ref Requests);
+        await Gate;
+        return new HttpResponseMessage(HttpStatusCode.OK) { Content = new ByteArrayContent(Png) };
+    }
+
+    private static byte[] CreatePng()
+    {
+        using var bitmap = new SKBitmap(1024, 1024);
+        bitmap.Erase(SKColors.SteelBlue);
+        using var image = SKImage.FromBitmap(bitmap);
+        return image.Encode(SKEncodedImageFormat.Png, 100).ToArray();
+    }
+}
