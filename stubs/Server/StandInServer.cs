@@ -27,7 +27,7 @@ public static class StandInServer
     private static byte[] CreatePlaceholder()
     {
         using var bitmap = new SKBitmap(1024, 1024);
-        bitmap.Erase(new SKColor(0x3A, 0x6E, 0xA5, 0x60));
+        bitmap.Erase(new SKColor(0x3A, 0x6E, 0xA5, 0x40));
         using var image = SKImage.FromBitmap(bitmap);
         using var data = image.Encode(SKEncodedImageFormat.Png, 100);
         return data.ToArray();

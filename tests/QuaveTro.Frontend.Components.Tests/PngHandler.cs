@@ -5,7 +5,8 @@ namespace QuaveTro.Frontend.Components.Tests;
 
 /// <summary>
 /// Answers every request with one PNG made with SkiaSharp, counting the requests; while Gate is
-/// unfinished, the answers wait for it.
+/// unfinished, the answers wait for it. The colour is half transparent, so that parts drawn over
+/// each other show.
 /// </summary>
 public class PngHandler : HttpMessageHandler
 {
@@ -25,7 +26,7 @@ public class PngHandler : HttpMessageHandler
     private static byte[] CreatePng()
     {
         using var bitmap = new SKBitmap(1024, 1024);
-        bitmap.Erase(SKColors.SteelBlue);
+        bitmap.Erase(SKColors.SteelBlue.WithAlpha(0x40));
         using var image = SKImage.FromBitmap(bitmap);
         return image.Encode(SKEncodedImageFormat.Png, 100).ToArray();
     }
