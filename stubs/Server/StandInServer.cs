@@ -1,5 +1,5 @@
-// Stand-in server for the asset storage (see Program.cs): builds the web application, so that the
-// tests can start it on a loopback port of their own.
+// Stand-in server for the asset storage and the CMS (see Program.cs): builds the web application,
+// so that the tests can start it on a loopback port of their own.
 using SkiaSharp;
 
 namespace QuaveTro.StandIn.Server;
@@ -17,12 +17,19 @@ public static class StandInServer
                 ? Results.Bytes(placeholder, "image/png")
                 : Results.NotFound());
 
+        // The CMS's content API: a schema's items, from the data file of that name beside the server.
+        app.MapGet("/api/content/{app}/{schema}", (string schema) =>
+        {
+            var path = Path.Combine(AppContext.BaseDirectory, "Content", $"{schema}.json");
+            return File.Exists(path) ? Results.File(path, "application/json") : Results.NotFound();
+        });
+
         return app;
     }
 
     /// <summary>
     /// One plain flat colour, 1024x1024, so every layer's ResourceSection lies inside it; the colour
-    /// is half transparent, so overlapping parts show as darker rectangles.
+    /// is partly transparent, so overlapping parts show as darker rectangles.
     /// </summary>
     private static byte[] CreatePlaceholder()
     {
