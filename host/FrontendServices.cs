@@ -1,3 +1,4 @@
+using QuaveTro.Backend.Client;
 using QuaveTro.Frontend.Components.Core;
 using Squidex.ClientLibrary;
 
@@ -15,6 +16,8 @@ public static class FrontendServices
         services.AddSingleton<ResourceService>();
         services.AddSingleton(provider => new SquidexClientManager(
             configuration.GetSection("cms").Get<SquidexOptions>()!, provider.GetRequiredService<HttpClient>()));
+        services.AddSingleton<IBackendClient>(new BackendClient(
+            new HttpClient { BaseAddress = new Uri(configuration["backendApiUrl"]!) }));
         return services;
     }
 }

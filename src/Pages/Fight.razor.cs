@@ -114,15 +114,15 @@ public class Fight : ComponentBase
         // Joining the fight's group lets this connection receive the broadcasts for this fight.
         await connection.SendJoinGroupAsync(fightId);
 
-        // Hub callbacks arrive outside Blazor's own event handling, so each handler calls
-        // StateHasChanged itself to re-render.
+        // Hub callbacks arrive on the hub's thread, outside Blazor's own event handling, so each
+        // handler re-renders through InvokeAsync, on the renderer's dispatcher.
         connection.OnReceiveFightStarted(model =>
         {
             logger.LogInformation("Fight started!");
             history += "Fight started!<br />";
             fightStarted = true;
 
-            StateHasChanged();
+            InvokeAsync(StateHasChanged);
         });
 
         connection.OnReceiveFightCharacterTurn(model =>
@@ -143,7 +143,7 @@ public class Fight : ComponentBase
                 ReplaceCharacter(character);
             }
 
-            StateHasChanged();
+            InvokeAsync(StateHasChanged);
         });
 
         // Copies the first attacker's hair, armor and sword onto the shared hero sprite, then asks
@@ -160,7 +160,7 @@ public class Fight : ComponentBase
             logger.LogInformation($"{attackerCount} attackers joined!");
             history += $"{attackerCount} attackers joined!<br />";
 
-            StateHasChanged();
+            InvokeAsync(StateHasChanged);
 
             // The start request is sent only after an attacker has joined.
             connection.SendFightStartAsync(new FightStartModel
@@ -171,6 +171,26 @@ public class Fight : ComponentBase
 
         logger.LogInformation("Fight created!");
         history += "Fight created!<br />";
+
+        // Default look of the hero, built before the polling loop adds the attacker: the
+        // AttackerJoined handler, which may arrive at once, then overwrites parts of it.
+        hero = new HeroSprite(ResourceService);
+        hero.SetResourceForBody("heroes/body/basic/human");
+        hero.SetResourceForArmor("heroes/armor/basic/militiaman");
+        hero.SetResource(HeroSprite.Head, "heroes/head/basic/head");
+        hero.SetResource(HeroSprite.Hair, "heroes/hair/basic/slicked");
+        hero.SetResource(HeroSprite.Eyebrows, "heroes/eyebrows/basic/eyebrows1");
+        hero.SetResource(HeroSprite.Eyes, "heroes/eyes/basic/male");
+        hero.SetResource(HeroSprite.Ears, "heroes/ears/basic/humanear");
+        hero.SetResource(HeroSprite.Mouth, "heroes/mouth/basic/normal");
+        hero.SetResource(HeroSprite.Shield, "heroes/shield/basic/woodenbuckler");
+        hero.SetResource(HeroSprite.MeleeWeapon, "heroes/meleeweapon1h/basic/sword/smallsword");
+        hero.SetExpression("normal");
+        hero.SetDefaultAnimation(new Animation { Name = "Stand-IdleMelee", Repeat = true, Duration = TimeSpan.FromSeconds(1.5) });
+
+        ogre = new OgreSprite(ResourceService);
+        ogre.SetResource("monsters/giantmonsters/monsters/trolls/ogre/ogre");
+        ogre.SetDefaultAnimation(new Animation { Name = "Ready", Repeat = true, Duration = TimeSpan.FromSeconds(1.5) });
 
         // Polls once a second until the fight can be read. A 404 turns into null and the loop
         // retries. The first successful read also sends the request that adds the test hero, and
@@ -207,31 +227,10 @@ public class Fight : ComponentBase
                 throw task.Exception;
             });
 
-            // The delay also runs after a successful read, so the sprites below are built about
-            // one second after the fight is found.
+            // The delay also runs after a successful read.
             await Task.Delay(1000);
         } 
         while (fight is null);
-
-        // Default look of the hero. Parts set here can later be overwritten by the AttackerJoined
-        // handler.
-        hero = new HeroSprite(ResourceService);
-        hero.SetResourceForBody("heroes/body/basic/human");
-        hero.SetResourceForArmor("heroes/armor/basic/militiaman");
-        hero.SetResource(HeroSprite.Head, "heroes/head/basic/head");
-        hero.SetResource(HeroSprite.Hair, "heroes/hair/basic/slicked");
-        hero.SetResource(HeroSprite.Eyebrows, "heroes/eyebrows/basic/eyebrows1");
-        hero.SetResource(HeroSprite.Eyes, "heroes/eyes/basic/male");
-        hero.SetResource(HeroSprite.Ears, "heroes/ears/basic/humanear");
-        hero.SetResource(HeroSprite.Mouth, "heroes/mouth/basic/normal");
-        hero.SetResource(HeroSprite.Shield, "heroes/shield/basic/woodenbuckler");
-        hero.SetResource(HeroSprite.MeleeWeapon, "heroes/meleeweapon1h/basic/sword/smallsword");
-        hero.SetExpression("normal");
-        hero.SetDefaultAnimation(new Animation { Name = "Stand-IdleMelee", Repeat = true, Duration = TimeSpan.FromSeconds(1.5) });
-
-        ogre = new OgreSprite(ResourceService);
-        ogre.SetResource("monsters/giantmonsters/monsters/trolls/ogre/ogre");
-        ogre.SetDefaultAnimation(new Animation { Name = "Ready", Repeat = true, Duration = TimeSpan.FromSeconds(1.5) });
     }
 
     /// <summary>

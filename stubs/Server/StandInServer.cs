@@ -1,5 +1,6 @@
-// Stand-in server for the asset storage and the CMS (see Program.cs): builds the web application,
-// so that the tests can start it on a loopback port of their own.
+// Stand-in server for the asset storage, the CMS and the game backend (see Program.cs): builds the
+// web application, so that the tests can start it on a loopback port of their own.
+using QuaveTro.Backend.Contracts;
 using SkiaSharp;
 
 namespace QuaveTro.StandIn.Server;
@@ -9,6 +10,8 @@ public static class StandInServer
     public static WebApplication Create(string[] args)
     {
         var builder = WebApplication.CreateBuilder(args);
+        builder.Services.AddSignalR();
+        builder.Services.AddSingleton<Fights>();
         var app = builder.Build();
 
         var placeholder = CreatePlaceholder();
@@ -23,6 +26,12 @@ public static class StandInServer
             var path = Path.Combine(AppContext.BaseDirectory, "Content", $"{schema}.json");
             return File.Exists(path) ? Results.File(path, "application/json") : Results.NotFound();
         });
+
+        // The game backend.
+        app.MapPost("/api/fights", (Fights fights) => new FightCreatedModel { FightId = fights.Create().Id });
+        app.MapGet("/api/fights/{fightId:guid}", (Guid fightId, Fights fights) =>
+            fights.Find(fightId) is { } fight ? Results.Ok(fight) : Results.NotFound());
+        app.MapHub<FightHub>("/hubs/fight");
 
         return app;
     }

@@ -34,6 +34,8 @@ public sealed class StandInServerFixture : IAsyncLifetime
         var configuration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?>
         {
             ["assetsUrl"] = $"{Url}/assets",
+            ["backendApiUrl"] = $"{Url}/",
+            ["backendUrl"] = $"{Url}/hubs/fight",
             ["cms:Url"] = Url,
             ["cms:AppName"] = "quavetro"
         }).Build();
