@@ -35,14 +35,23 @@ namespace QuaveTro.Frontend.Components.Core
                 if (resources.TryAdd(assetUrl, taskCompletionSource))
                     Task.Run(async () =>
                     {
-                        await using var stream = await httpClient.GetStreamAsync(assetUrl);
-                        // A failed download leaves the task unfinished, and TryGetResource keeps
-                        // returning null for that URL.
-                        taskCompletionSource.SetResult(SKImage.FromEncodedData(stream));
+                        try
+                        {
+                            await using var stream = await httpClient.GetStreamAsync(assetUrl);
+                            taskCompletionSource.SetResult(SKImage.FromEncodedData(stream));
+                        }
+                        catch (Exception exception)
+                        {
+                            // A failed download fails its awaiters and drops the URL, so a later
+                            // call downloads it again.
+                            resources.TryRemove(assetUrl, out _);
+                            taskCompletionSource.SetException(exception);
+                        }
                     });
             }
 
-            return resources[assetUrl].Task;
+            // A download that already failed and was dropped is started again.
+            return resources.TryGetValue(assetUrl, out var resource) ? resource.Task : GetResourceAsync(assetName);
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace QuaveTro.Frontend.Components.Pages;
 /// its log from hub messages.
 /// </summary>
 [Route("/fight")]
-public class Fight : ComponentBase
+public class Fight : ComponentBase, IAsyncDisposable
 {
     [Inject]
     private ResourceService ResourceService { get; set; } = default!;
@@ -201,6 +201,9 @@ public class Fight : ComponentBase
             {
                 if (task.IsCompletedSuccessfully is true)
                 {
+                    // Stored before the attacker is added, since the AttackerJoined handler reads it.
+                    fight = task.Result;
+                    // A failed send is rethrown and ends initialization.
                     connection.SendFightAddAttackerAsync(new AddCharacterModel
                     {
                         FightId = fightId,
@@ -209,7 +212,7 @@ public class Fight : ComponentBase
                         Hair = "heroes/hair/basic/afro",
                         Sword = "heroes/meleeweapon1h/basic/sword/rustysword",
                         Armor = "heroes/armor/basic/banditarmor"
-                    });
+                    }).GetAwaiter().GetResult();
                     logger.LogInformation("Attacker added!");
                     history += "Attacker added!<br />";
 
@@ -231,6 +234,15 @@ public class Fight : ComponentBase
             await Task.Delay(1000);
         } 
         while (fight is null);
+    }
+
+    /// <summary>
+    /// Stops the hub connection, and its handlers with it, when the page goes away.
+    /// </summary>
+    public async ValueTask DisposeAsync()
+    {
+        if (connection is not null)
+            await connection.DisposeAsync();
     }
 
     /// <summary>

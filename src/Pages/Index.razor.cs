@@ -59,10 +59,10 @@ namespace QuaveTro.Frontend.Components.Pages
                 Language = SupportedLanguage.German;
             }
             
-            await UpdateContent();
-
-            // Subscribed only after the first content load. Dispose must remove this handler.
+            // Subscribed before the first content load, so a Dispose during the load removes it.
             NavigationManager.LocationChanged += OnLocationChanged;
+
+            await UpdateContent();
 
         }
 

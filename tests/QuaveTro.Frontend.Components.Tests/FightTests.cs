@@ -106,6 +106,51 @@ public class FightTests
         Assert.DoesNotContain("Attacker added!", page.Markup);
     }
 
+    [Fact]
+    public void AnAttackerWhoJoinsBeforeTheReadFightIsStoredIsShown()
+    {
+        using var context = server.CreateContext();
+        context.Services.AddSingleton<IBackendClient>(new BusyDispatcherBackendClient(server.Url, context));
+
+        var page = WaitForStart(context);
+
+        Assert.Contains("1 attackers joined!", page.Markup);
+        Assert.Equal("heroes/hair/basic/afro", View(page, "George Foreman").Sprite.GetLayer(HeroSprite.Hair, string.Empty, 250).ResourceName);
+    }
+
+    /// <summary>
+    /// The stand-in backend, whose read of a fight finishes while the page's dispatcher is busy
+    /// for a second, so that the hub's answers come before the page resumes.
+    /// </summary>
+    private class BusyDispatcherBackendClient : IBackendClient
+    {
+        private readonly BackendClient backendClient;
+        private readonly BunitContext context;
+
+        public BusyDispatcherBackendClient(string url, BunitContext context)
+        {
+            backendClient = new BackendClient(new HttpClient { BaseAddress = new Uri($"{url}/") });
+            this.context = context;
+        }
+
+        public Task<FightCreatedModel> FightCreateAsync() => backendClient.FightCreateAsync();
+
+        public Task<FightModel> FightGetAsync(Guid fightId)
+        {
+            var read = new TaskCompletionSource<FightModel>(TaskCreationOptions.RunContinuationsAsynchronously);
+            Task.Run(async () =>
+            {
+                var fight = await backendClient.FightGetAsync(fightId);
+                await context.Renderer.Dispatcher.InvokeAsync(() =>
+                {
+                    read.SetResult(fight);
+                    Thread.Sleep(1000);
+                });
+            });
+            return read.Task;
+        }
+    }
+
     /// <summary>
     /// The stand-in backend, whose first reads of a fight fail with the given status.
     /// </summary>

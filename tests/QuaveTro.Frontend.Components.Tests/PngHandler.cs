@@ -4,8 +4,8 @@ using System.Net;
 namespace QuaveTro.Frontend.Components.Tests;
 
 /// <summary>
-/// Answers every request with one PNG made with SkiaSharp, counting the requests; while Gate is
-/// unfinished, the answers wait for it. The colour is half transparent, so that parts drawn over
+/// Answers every request with one PNG made with SkiaSharp, or with Status when that is not OK,
+/// counting the requests; while Gate is unfinished, the answers wait for it. The colour is half transparent, so that parts drawn over
 /// each other show.
 /// </summary>
 public class PngHandler : HttpMessageHandler
@@ -16,11 +16,13 @@ public class PngHandler : HttpMessageHandler
 
     public Task Gate { get; set; } = Task.CompletedTask;
 
+    public HttpStatusCode Status { get; set; } = HttpStatusCode.OK;
+
     protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
     {
         Interlocked.Increment(ref Requests);
         await Gate;
-        return new HttpResponseMessage(HttpStatusCode.OK) { Content = new ByteArrayContent(Png) };
+        return new HttpResponseMessage(Status) { Content = new ByteArrayContent(Png) };
     }
 
     private static byte[] CreatePng()

@@ -1,3 +1,5 @@
+using System.Net;
+
 namespace QuaveTro.Frontend.Components.Tests;
 
 public class ResourceServiceTests
@@ -22,6 +24,23 @@ public class ResourceServiceTests
         Assert.All(images, image => Assert.Same(images[0], image));
         Assert.Same(images[0], resourceService.TryGetResource("Heroes/hair/afro"));
         Assert.Equal(1024, images[0].Width);
+    }
+
+    [Fact]
+    public async Task AFailedDownloadFailsItsCallersAndIsStartedAgainOnTheNextCall()
+    {
+        var handler = new PngHandler { Status = HttpStatusCode.NotFound };
+        var resourceService = TestResources.CreateResourceService(handler);
+
+        await Assert.ThrowsAsync<HttpRequestException>(() =>
+            resourceService.GetResourceAsync("heroes/hair/afro").WaitAsync(TimeSpan.FromSeconds(5)));
+        Assert.Null(resourceService.TryGetResource("heroes/hair/afro"));
+
+        handler.Status = HttpStatusCode.OK;
+        var image = await resourceService.GetResourceAsync("heroes/hair/afro").WaitAsync(TimeSpan.FromSeconds(5));
+
+        Assert.Equal(1024, image.Width);
+        Assert.Equal(2, handler.Requests);
     }
 
     [Fact]

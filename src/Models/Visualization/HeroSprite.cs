@@ -886,14 +886,14 @@ namespace QuaveTro.Frontend.Components.Models.Visualization
 
             Layers.Add(Armor, Leg, armorLegLayer);
 
-            // Unlike the body's second leg layer, this armour leg copy is not flipped, so the two
-            // can look different on the far leg.
+            // Like the body's second leg layer, this armour leg copy is flipped, so armour and leg
+            // face the same way on the far leg.
             var armorLegLayer2 = new SpriteLayer
             {
                 Name = Armor,
                 SubName = Leg,
                 ZIndex = 150,
-                FlipX = false,
+                FlipX = true,
                 ResourceWidth = 241 / 2,
                 ResourceHeight = 251 / 2,
                 ResourceSection = new SKRect(230 / 2, 387, 230 / 2 + 241 / 2, 512)

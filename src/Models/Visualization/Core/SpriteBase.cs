@@ -74,7 +74,7 @@ namespace QuaveTro.Frontend.Components.Models.Visualization.Core
             // Always 60 frames per animation whatever the Duration; the clamp keeps Progress 1 on
             // frame 59 instead of 60.
             var currentFrameIndex = (int)Math.Min(60 * ActualAnimation.Progress, 59);
-            var overlayPaint = new SKPaint() { FilterQuality = SKFilterQuality.High };
+            using var overlayPaint = new SKPaint() { FilterQuality = SKFilterQuality.High };
 
             // Throws if the name is not registered; a frame index with no entry just draws
             // nothing.
@@ -133,7 +133,7 @@ namespace QuaveTro.Frontend.Components.Models.Visualization.Core
             )
                 return;
 
-            var overlayPaint = new SKPaint() { FilterQuality = SKFilterQuality.High };
+            using var overlayPaint = new SKPaint() { FilterQuality = SKFilterQuality.High };
 
             foreach (var (key, sourceAnimationDefinitionItem) in actualFrame)
             {
