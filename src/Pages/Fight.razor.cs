@@ -66,7 +66,7 @@ public class Fight : ComponentBase, IAsyncDisposable
                 // Every attacker is drawn with the one shared hero sprite.
                 __builder.AddAttribute(9, "Sprite", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<QuaveTro.Frontend.Components.Models.Visualization.Core.ISprite>(hero));
                 // Clicking an attacker makes the ogre attack the attackers.
-                __builder.AddAttribute(10, "OnClick", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs>>(Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, new Action(Attack1))));
+                __builder.AddAttribute(10, "OnClick", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs>>(Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, new Action(OgreAttack))));
                 __builder.AddAttribute(11, "Style", "left: 64px; bottom: 0;");
                 __builder.CloseComponent();
             }
@@ -78,7 +78,7 @@ public class Fight : ComponentBase, IAsyncDisposable
                 // Every defender is drawn with the one shared ogre sprite.
                 __builder.AddAttribute(14, "Sprite", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<QuaveTro.Frontend.Components.Models.Visualization.Core.ISprite>(ogre));
                 // Clicking a defender makes the hero attack the defender.
-                __builder.AddAttribute(15, "OnClick", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs>>(Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, new Action(Attack2))));
+                __builder.AddAttribute(15, "OnClick", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Microsoft.AspNetCore.Components.EventCallback<Microsoft.AspNetCore.Components.Web.MouseEventArgs>>(Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, new Action(HeroAttack))));
                 __builder.AddAttribute(16, "Style", "right: 0; bottom: -64px;");
                 __builder.CloseComponent();
             }
@@ -199,7 +199,7 @@ public class Fight : ComponentBase, IAsyncDisposable
         {
             fight = await backendClient.FightGetAsync(fightId).ContinueWith(task =>
             {
-                if (task.IsCompletedSuccessfully is true)
+                if (task.IsCompletedSuccessfully)
                 {
                     // Stored before the attacker is added, since the AttackerJoined handler reads it.
                     fight = task.Result;
@@ -274,7 +274,7 @@ public class Fight : ComponentBase, IAsyncDisposable
     /// <summary>
     /// The ogre acts as source by its fixed Id and targets every current attacker.
     /// </summary>
-    private async void Attack1()
+    private async void OgreAttack()
     {
         ogre.SetAnimation(new Animation { Name = "Attack" });
 
@@ -287,7 +287,7 @@ public class Fight : ComponentBase, IAsyncDisposable
         });
     }
 
-    private async void Attack2()
+    private async void HeroAttack()
     {
         // Slash or jab, each chosen with a 0.5 chance.
         hero.SetAnimation(new Animation { Name = new Random().NextDouble() < 0.5 ? "Stand-SlashMelee1H" : "Stand-JabMelee1H" });
