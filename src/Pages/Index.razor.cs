@@ -19,9 +19,6 @@ namespace QuaveTro.Frontend.Components.Pages
         [Inject]
         private IJSRuntime JSRuntime { get; set; } = null!;
 
-        [Inject]
-        private NavigationManager NavManager { get; set; } = null!;
-
 
         [Inject] private SquidexClientManager clientManager { get; set; }
         [Inject] private IConfiguration config { get; set; }
