@@ -135,8 +135,8 @@ namespace QuaveTro.Frontend.Components.Models.Visualization
 
             Layers.Add(Cape, capeLayer);
 
-            // Earings
-            var earingsLayer = new SpriteLayer
+            // Earrings
+            var earringsLayer = new SpriteLayer
             {
                 Name = Earrings,
                 ZIndex = 260,
@@ -145,7 +145,7 @@ namespace QuaveTro.Frontend.Components.Models.Visualization
                 ResourceHeight = 256,
             };
 
-            Layers.Add(Earrings, earingsLayer);
+            Layers.Add(Earrings, earringsLayer);
 
             // Ears
             var earsLayer = new SpriteLayer

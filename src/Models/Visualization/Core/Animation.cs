@@ -22,8 +22,7 @@ namespace QuaveTro.Frontend.Components.Models.Visualization.Core
                 // Fraction of Duration elapsed; one-shots stay at 1 after the end, repeating ones
                 // wrap, so 2.3 becomes 0.3.
                 var progress = (DateTime.Now - Start) / Duration;
-                var niceProgress = progress % 1;
-                return !Repeat ? Math.Min(1, progress) : niceProgress;
+                return !Repeat ? Math.Min(1, progress) : progress % 1;
             }
         }
 
